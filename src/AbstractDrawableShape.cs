@@ -94,10 +94,15 @@ namespace EvleZa
         /// <param name="g">A graphics object.</param>
         public virtual void DrawYourself(Graphics g)
         {
-            // Font size comes straight from Size, so a shape never given a Size draws with a
-            // zero-point font. The Font and SolidBrush are created on every call and never
-            // disposed here.
-            g.DrawString("Drawable",new Font("Arial",size),new SolidBrush(color),position.X,position.Y,StringFormat.GenericDefault);
+            // Font size comes straight from Size, so a shape never given a Size draws nothing.
+            if (size > 0)
+            {
+                using (Font font = new Font("Arial", size))
+                using (SolidBrush brush = new SolidBrush(color))
+                {
+                    g.DrawString("Drawable",font,brush,position.X,position.Y,StringFormat.GenericDefault);
+                }
+            }
         }
     }
 }

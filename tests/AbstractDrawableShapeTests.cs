@@ -17,7 +17,8 @@ namespace EvleZa.Tests
     public class AbstractDrawableShapeTests
     {
         /// <summary>
-        /// The default drawing puts the shape's colour on the bitmap, and nothing above or left of its Position.
+        /// The default drawing puts the shape's colour on the bitmap, and nothing above or left of its Position;
+        /// a shape never given a Size draws nothing.
         /// </summary>
         [Fact]
         public void DrawYourselfWritesInColorAtPosition()
@@ -29,6 +30,7 @@ namespace EvleZa.Tests
                 {
                     g.Clear(Color.White);
                     shape.DrawYourself(g);
+                    new TestShape { Color = Color.Blue }.DrawYourself(g);
                 }
                 bool colored = false;
                 for (int x = 0; x < bitmap.Width; x++)
@@ -37,6 +39,7 @@ namespace EvleZa.Tests
                     {
                         int argb = bitmap.GetPixel(x, y).ToArgb();
                         colored |= argb == Color.Red.ToArgb();
+                        Assert.NotEqual(Color.Blue.ToArgb(), argb);
                         if (x < 30 || y < 20)
                         {
                             Assert.Equal(Color.White.ToArgb(), argb);
